@@ -1,4 +1,3 @@
-using JapaneseProperty.common;
 using System;
 using System.Collections.Generic;
 
