@@ -1,0 +1,64 @@
+using System.Linq;
+using BibliographicLint.Example;
+using Microsoft.Office.Interop.Word;
+using Xunit;
+using static BibliographicLint.Tests.RibbonTests;
+
+namespace BibliographicLint.Tests
+{
+    /// <summary>The rules and paths that 書誌チェック rests on.</summary>
+    public class CheckTests
+    {
+        const string 意見書 = "【書類名】意見書\n【あて先】特許庁審査官　殿\n【事件の表示】\n　【出願番号】特願２０２４－０００００１\n【特許出願人】\n　【識別番号】５０００００００１\n　【氏名又は名称】株式会社サンプル工業\n";
+
+        [Fact]
+        public void Sections_check_amendment_targets_numbering_and_duplicates()
+        {
+            Registry();
+            var host = new WordHost(
+                "【書類名】手続補正書\n【あて先】特許庁長官　殿\n【事件の表示】\n　【出願番号】特願２０２４－０００００１\n" +
+                "【補正をする者】\n　【識別番号】５０００００００１\n　【識別番号】５０００００００１\n　【氏名又は名称】株式会社サンプル工業\n" +
+                "【手続補正１】\n　【補正対象書類名】特許請求の範囲\n　【補正対象項目名】請求項１\n　【補正方法】変更\n　【補正の内容】\n　【請求項１】ＡとＢからなる装置。\n" +
+                "【手続補正３】\n　【補正対象書類名】明細書\n　【補正対象項目名】０００９\n　【補正方法】変更\n　【補正の内容】\n　【００１０】本発明は装置である。\n");
+            host.Press("書誌チェック");
+
+            Assert.Equal(WdColor.wdColorLightTurquoise, Color(host, "請求項１"));
+            Assert.Equal(WdColor.wdColorLightTurquoise, Color(host, "【請求項１】"));
+            Assert.Equal(new[]
+            {
+                "【識別番号】: :項目が重複しています。",
+                "【手続補正３】: 項目番号が違います",
+                "本発明は装置である。: 補正の内容の冒頭が補正対象書類名と相違します",
+            }, Comments(host));
+        }
+
+        [Fact]
+        public void Each_書類名_starts_a_filing_checked_against_its_own_template()
+        {
+            Registry();
+            var host = new WordHost(意見書 + "【意見の内容】\n" + 意見書 + "【書類名】意見書の訂正\n【整理番号】Ａ１\n");
+            host.Press("書誌チェック");
+
+            var second = host.Document.Text.IndexOf("【書類名】", 1);
+            Assert.Equal(new[] { "【書類名】: 【意見の内容】が欠落しています" }, Comments(host));
+            Assert.Equal(second, host.Document.Comments.Single().Scope.Start);
+            Assert.Equal(WdColor.wdColorAutomatic, Color(host, "【書類名】意見書の訂正"));
+            Assert.Equal(WdColor.wdColorRed, Color(host, "【整理番号】Ａ１"));
+        }
+
+        [Fact]
+        public void The_progress_dialog_cancels_on_キャンセル_and_aborts_on_an_error()
+        {
+            Registry();
+            var host = new WordHost(意見書 + "【意見の内容】\n" + string.Concat(Enumerable.Repeat("　本願発明は異なります。\n", 300)));
+            host.Answers.Enqueue("キャンセル");
+            host.Press("書誌チェック");
+            Assert.Equal(new[] { "キャンセルされました" }, host.Messages);
+
+            Registry("\t株式会社サンプル工業");
+            host = new WordHost(意見書);
+            host.Press("書誌チェック");
+            Assert.StartsWith("エラー: ", host.Messages.Single());
+        }
+    }
+}
