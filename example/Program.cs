@@ -90,16 +90,12 @@ namespace BibliographicLint.Example
             {
                 sb.AppendLine(Visible(p.Range.Text.TrimEnd('\r')));
                 int start = p.Range.Start;
-                for (int i = p.Range.Start; i <= p.Range.End; i++)
+                for (int i = start + 1; i <= p.Range.End; i++)
                 {
-                    var color = i < p.Range.End ? Document.Range(i, i + 1).Shading.BackgroundPatternColor : WdColor.wdColorAutomatic;
-                    if (i > start && (i == p.Range.End || color != Document.Range(start, i).Shading.BackgroundPatternColor))
-                    {
-                        var run = Document.Range(start, i);
-                        if (run.Shading.BackgroundPatternColor != WdColor.wdColorAutomatic)
-                            sb.AppendLine("    " + run.Shading.BackgroundPatternColor + ": " + Visible(run.Text));
-                        start = i;
-                    }
+                    var color = Document.Range(start, start + 1).Shading.BackgroundPatternColor;
+                    if (i < p.Range.End && Document.Range(i, i + 1).Shading.BackgroundPatternColor == color) continue;
+                    if (color != WdColor.wdColorAutomatic) sb.AppendLine("    " + color + ": " + Visible(Document.Range(start, i).Text));
+                    start = i;
                 }
             }
             foreach (Comment c in Document.Comments)
