@@ -29,6 +29,17 @@ namespace BibliographicLint.BLint
             backgroundWorker.RunWorkerAsync(m_argument);
         }
 
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            // 処理中に閉じられたときはキャンセルと同じく処理の終了を待つ
+            if (backgroundWorker.IsBusy)
+            {
+                e.Cancel = true;
+                buttonキャンセル_Click(this, e);
+            }
+            base.OnFormClosing(e);
+        }
+
         private void backgroundWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             progressBar.Value = Math.Min(e.ProgressPercentage, progressBar.Maximum);
@@ -104,7 +115,6 @@ namespace BibliographicLint.BLint
             this.Controls.Add(this.label項目);
             this.Controls.Add(this.progressBar);
             this.Controls.Add(this.buttonキャンセル);
-            this.ControlBox = false;
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.ResumeLayout(false);
