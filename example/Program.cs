@@ -59,6 +59,7 @@ namespace BibliographicLint.Example
             var message = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             if (message != null)
             {
+                if (!seen.Add(form)) return;
                 Messages.Add((string)message.GetValue(form));
                 Console.WriteLine("[メッセージ] " + Messages.Last());
                 controls.OfType<Button>().First().PerformClick();
