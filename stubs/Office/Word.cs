@@ -20,7 +20,7 @@ namespace Microsoft.Office.Interop.Word
 
     public enum WdTextureIndex { wdTextureNone = 0 }
 
-    public enum WdReplace { wdReplaceNone = 0, wdReplaceAll = 2 }
+    public enum WdReplace { wdReplaceAll = 2 }
 
     public class Application
     {
