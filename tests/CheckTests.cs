@@ -40,9 +40,9 @@ namespace BibliographicLint.Tests
             host.Press("書誌チェック");
 
             var second = host.Document.Text.IndexOf("【書類名】", 1);
-            Assert.Equal(new[] { "【書類名】: 【意見の内容】が欠落しています" }, Comments(host));
-            Assert.Equal(second, host.Document.Comments.Single().Scope.Start);
-            Assert.Equal(WdColor.wdColorAutomatic, Color(host, "【書類名】意見書の訂正"));
+            Assert.Equal(new[] { "【書類名】: 【意見の内容】が欠落しています", "意見書の訂正: 「意見書の訂正」はサポートされていません。" }, Comments(host));
+            Assert.Equal(second, host.Document.Comments.First().Scope.Start);
+            Assert.Equal(WdColor.wdColorRed, Color(host, "意見書の訂正"));
             Assert.Equal(WdColor.wdColorRed, Color(host, "【整理番号】Ａ１"));
         }
 

@@ -4592,7 +4592,7 @@ namespace BibliographicLint.BLint
                     // An unknown document name gets one required placeholder item. Its guide text
                     // quotes the given name and says it is not supported, so the result reports
                     // the name instead of checking any real items.
-                    blItem = new BlItem("【■】", "^■$", true);
+                    blItem = new BlItem("【書類名】", "^■$", true);
                     blItem.ガイド = "「" + 書類名 + "」はサポートされていません。";
                     blItemList.Add(blItem);
 
