@@ -47,6 +47,24 @@ namespace BibliographicLint.Tests
         }
 
         [Fact]
+        public void 代表者_and_受継申立人_are_checked_like_applicants()
+        {
+            Registry();
+            const string 届 = "【あて先】特許庁長官　殿\n【事件の表示】\n　【出願番号】特願２０２４－０００００１\n";
+            const string 者 = "\n　【識別番号】５０００００００１\n　【住所又は居所】東京都千代田区１－１\n　【氏名又は名称】株式会社サンプル工業\n";
+            var host = new WordHost("【書類名】代表者選定届\n" + 届 + "【代表者】" + 者 + "【書類名】受継申立書\n" + 届 + "【受継申立人】" + 者 + "【申立の内容】\n相続による。\n");
+            host.Press("書誌チェック");
+
+            Assert.Empty(host.Messages);
+            foreach (var heading in new[] { "【代表者】", "【受継申立人】" })
+            {
+                Assert.Equal(WdColor.wdColorLightGreen, Color(host, heading));
+                Assert.Equal(WdColor.wdColorLightGreen, Color(host, "【住所又は居所】", heading));
+                Assert.Equal(WdColor.wdColorGray05, Color(host, "株式会社サンプル工業", heading));
+            }
+        }
+
+        [Fact]
         public void The_progress_dialog_cancels_on_キャンセル_and_aborts_on_an_error()
         {
             Registry();

@@ -252,6 +252,8 @@ namespace BibliographicLint.BLint
                 case "【特許権者】":
                 case "【実用新案登録出願人】":
                 case "【実用新案権者】":
+                case "【代表者】":
+                case "【受継申立人】":
                     blItem = new BlItem(a主項目, "", true);
                     blItem.ガイド = "";
                     blItemList.Add(blItem);
