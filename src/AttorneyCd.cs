@@ -37,13 +37,13 @@ namespace BibliographicLint {
         public AttorneyCd(string applicantAttorneyCd)
         {
             // Narrowing turns full-width digits into ASCII, so the leading-digit switch works
-            // whichever width was typed. An empty code makes Substring throw.
+            // whichever width was typed. An empty code goes to the default branch like any other.
             this.m_applicantAttorneyCd = Strings.StrConv(applicantAttorneyCd, VbStrConv.Narrow);
             this.m_name = "";
             this.m_representative = "";
             this.m_phone = "";
             this.m_fax = "";
-            switch (this.m_applicantAttorneyCd.Substring(0, 1))
+            switch (Strings.Left(this.m_applicantAttorneyCd, 1))
             {
                 case "1":
                 case "2":

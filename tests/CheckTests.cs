@@ -65,6 +65,19 @@ namespace BibliographicLint.Tests
         }
 
         [Fact]
+        public void An_agent_without_識別番号_is_reported_and_the_check_goes_on()
+        {
+            Registry("500000001\t株式会社サンプル工業", "123456789\t山田　太郎");
+            var host = new WordHost(意見書 + "【代理人】\n　【弁理士】\n　【氏名又は名称】山田　太郎\n　【電話番号】０３－１２３４－５６７８\n【意見の内容】\n");
+            host.Press("書誌チェック");
+
+            Assert.Empty(host.Messages);
+            Assert.Equal(WdColor.wdColorGray05, Color(host, "０３－１２３４－５６７８"));
+            Assert.Equal(WdColor.wdColorLightGreen, Color(host, "【意見の内容】"));
+            Assert.Equal(new[] { "山田　太郎: 山田　太郎の識別番号は123456789" }, Comments(host));
+        }
+
+        [Fact]
         public void The_progress_dialog_cancels_on_キャンセル_and_aborts_on_an_error()
         {
             Registry();
