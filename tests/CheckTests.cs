@@ -78,6 +78,16 @@ namespace BibliographicLint.Tests
         }
 
         [Fact]
+        public void A_section_that_ends_the_document_is_commented_once()
+        {
+            Registry("500000001\t株式会社見本");
+            var host = new WordHost("【書類名】意見書\n【あて先】特許庁審査官　殿\n【事件の表示】\n　【出願番号】特願２０２４－０００００１\n【意見の内容】\n" + 意見書.Substring(意見書.IndexOf("【特許出願人】")));
+            host.Press("書誌チェック");
+
+            Assert.Equal(new[] { "５０００００００１: 識別番号５０００００００１は株式会社見本", "株式会社サンプル工業: 該当するデータがありません。" }, Comments(host));
+        }
+
+        [Fact]
         public void The_progress_dialog_cancels_on_キャンセル_and_aborts_on_an_error()
         {
             Registry();

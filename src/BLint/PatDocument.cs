@@ -230,8 +230,8 @@ namespace BibliographicLint.BLint
                         //書誌チェック
                         foreach (BlParagraph p in st.m_blParagraphs)
                         {
-                            // Each paragraph is checked in order, and a null call afterwards
-                            // flushes the items still pending at the end of the filing.
+                            // Each paragraph is checked in order, and the null that ends each
+                            // filing's list flushes the items still pending at its end.
                             st.CheckItem(p);
 
                             if (p != null && p.項目.Length > 0)
@@ -268,7 +268,6 @@ namespace BibliographicLint.BLint
                             }
 
                         }
-                        st.CheckItem(null);
 
                         //最大必須文字列のチェック
                         st.CheckMandatory();
