@@ -47,6 +47,22 @@ namespace BibliographicLint.Tests
         }
 
         [Fact]
+        public void Registration_and_payment_numbers_in_their_standard_forms_pass()
+        {
+            Registry();
+            var host = new WordHost(
+                "【書類名】登録事項の閲覧請求書\n【あて先】特許庁長官　殿\n【実用新案登録番号】実用新案登録第３１２３４５６号\n" +
+                "【書類名】登録事項記載書類の交付請求書\n【あて先】特許庁長官　殿\n【商標登録番号】商標登録第１２３４５６号\n" +
+                "【書類名】手続補正書\n【あて先】特許庁長官　殿\n【手数料補正】\n　【納付番号】１２３４－５６７８－９０１２－３４５６\n");
+            host.Press("書誌チェック");
+
+            foreach (var number in new[] { "実用新案登録第３１２３４５６号", "商標登録第１２３４５６号", "１２３４－５６７８－９０１２－３４５６" })
+            {
+                Assert.Equal(WdColor.wdColorGray05, Color(host, number));
+            }
+        }
+
+        [Fact]
         public void 代表者_and_受継申立人_are_checked_like_applicants()
         {
             Registry();

@@ -3258,7 +3258,7 @@ namespace BibliographicLint.BLint
                     blItem.ガイド = "「特許庁長官殿」と記載してください。";
                     blItemList.Add(blItem);
 
-                    blItem = new BlItem("【実用新案登録番号】", "^実用新案登録[０-９0-9]+号$", true);
+                    blItem = new BlItem("【実用新案登録番号】", "^実用新案登録第[０-９0-9]+号$", true);
                     blItemList.Add(blItem);
                     blItem = new BlItem("【請求人】", "", true);
                     blItem.重複可 = true;
@@ -3374,7 +3374,7 @@ namespace BibliographicLint.BLint
                     // Both the heading and the value are alternations. The pattern does not tie a
                     // heading choice to a value prefix, so any of the four number headings is
                     // accepted with any of the four prefixes.
-                    blItem = new BlItem("【(特許番号|実用新案登録番号|意匠登録番号|商標登録番号)】", "^(特許第|実用新案登録|意匠登録第|商標登録)[０-９0-9]+号$", true);
+                    blItem = new BlItem("【(特許番号|実用新案登録番号|意匠登録番号|商標登録番号)】", "^(特許第|実用新案登録第|意匠登録第|商標登録第)[０-９0-9]+号$", true);
                     blItemList.Add(blItem);
                     blItem = new BlItem("【請求人】", "", true);
                     blItem.重複可 = true;

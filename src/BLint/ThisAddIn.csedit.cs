@@ -600,7 +600,7 @@ namespace BibliographicLint.BLint
                     blItem = new BlItem("【補正対象書類名】", "^[\\S\\s]+$", false);
                     blItemList.Add(blItem);
 
-                    blItem = new BlItem("【納付番号】", "^[０-９0-9ー-]+$", true);
+                    blItem = new BlItem("【納付番号】", "^[０-９0-9ー－-]+$", true);
                     blItem.ガイド = "納付番号が不正です。";
                     blItemList.Add(blItem);
 
@@ -1002,7 +1002,7 @@ namespace BibliographicLint.BLint
                     blItem.ガイド = "西暦で記載してください。";
                     blItemList.Add(blItem);
 
-                    blItem = new BlItem("【出願番号】", "^[０-９0-9ー／/-]+$", true);
+                    blItem = new BlItem("【出願番号】", "^[０-９0-9ー－／/-]+$", true);
                     blItemList.Add(blItem);
 
                     blItem = new BlItem("【優先権証明書に係る付与】", "^[\\S\\s]+$", true);
