@@ -63,6 +63,17 @@ namespace BibliographicLint.Tests
         }
 
         [Fact]
+        public void A_section_heading_run_together_with_an_item_does_not_stop_the_check()
+        {
+            Registry();
+            var host = new WordHost(意見書.Replace("【特許出願人】\n　", "【特許出願人】") + "【意見の内容】\n");
+            host.Press("書誌チェック");
+
+            Assert.Empty(host.Messages);
+            Assert.Equal(WdColor.wdColorLightGreen, Color(host, "【意見の内容】"));
+        }
+
+        [Fact]
         public void 代表者_and_受継申立人_are_checked_like_applicants()
         {
             Registry();

@@ -1164,10 +1164,12 @@ namespace BibliographicLint.BLint
         /// continuation without a heading, a matched sub-item, or any paragraph inside a content
         /// block before a closing heading. Returns false once the section is finished, after the
         /// mandatory check. A null paragraph skips matching and the content switch and goes
-        /// straight to choosing the layout, the lookups and the mandatory check.
+        /// straight to choosing the layout, the lookups and the mandatory check. A section whose
+        /// heading built no layout takes no paragraph.
         /// </summary>
         public bool CheckItem(BlParagraph blParagraph)
         {
+            if (blItemList2.Count == 0) return false;
             if (blParagraph!=null)
             {
                 // The paragraph is recorded before any test. The first paragraph passed in
