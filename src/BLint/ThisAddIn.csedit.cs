@@ -1386,6 +1386,7 @@ namespace BibliographicLint.BLint
                 case "【補足をする者】":
                 case "【返還請求人】":
                 case "【納付者】":
+                case "【特許権者】":
                 case "【実用新案登録出願人】":
                 case "【実用新案権者】":
                     // Cross-checks the 識別番号 against the stored name. This needs both an ID and a
@@ -1435,7 +1436,7 @@ namespace BibliographicLint.BLint
                                     }
                                     else
                                     {
-                                        blItem.m_blparagraph.AddComment(blItemCd.記載領域, apll.m_tj.m_result.errorMessage, WdColor.wdColorRed);
+                                        blItemCd.m_blparagraph.AddComment(blItemCd.記載領域, apll.m_tj.m_result.errorMessage, WdColor.wdColorRed);
                                     }
                                 }
                             }
