@@ -105,13 +105,16 @@ namespace BibliographicLint.Tests
         }
 
         [Fact]
-        public void A_section_that_ends_the_document_is_commented_once()
+        public void A_section_is_commented_once_at_the_end_or_before_an_unknown_heading()
         {
             Registry("500000001\t株式会社見本");
-            var host = new WordHost("【書類名】意見書\n【あて先】特許庁審査官　殿\n【事件の表示】\n　【出願番号】特願２０２４－０００００１\n【意見の内容】\n" + 意見書.Substring(意見書.IndexOf("【特許出願人】")));
-            host.Press("書誌チェック");
+            foreach (var end in new[] { "", "【提出物】\n" })
+            {
+                var host = new WordHost("【書類名】意見書\n【あて先】特許庁審査官　殿\n【事件の表示】\n　【出願番号】特願２０２４－０００００１\n【意見の内容】\n" + 意見書.Substring(意見書.IndexOf("【特許出願人】")) + end);
+                host.Press("書誌チェック");
 
-            Assert.Equal(new[] { "５０００００００１: 識別番号５０００００００１は株式会社見本", "株式会社サンプル工業: 該当するデータがありません。" }, Comments(host));
+                Assert.Equal(new[] { "５０００００００１: 識別番号５０００００００１は株式会社見本", "株式会社サンプル工業: 該当するデータがありません。" }, Comments(host));
+            }
         }
 
         [Fact]

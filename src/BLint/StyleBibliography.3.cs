@@ -132,6 +132,8 @@ namespace BibliographicLint.BLint
                     m_数番号 = blItem.subTemplateList[blItem.subTemplateList.Count - 1].m_数番号;
                     m_化番号 = blItem.subTemplateList[blItem.subTemplateList.Count - 1].m_化番号;
                     m_表番号 = blItem.subTemplateList[blItem.subTemplateList.Count - 1].m_表番号;
+                    // The section has rejected the paragraph and is finished; it is fed no more.
+                    blItem.subTemplateList.Clear();
                 }
             }
             if (blParagraph is null)
