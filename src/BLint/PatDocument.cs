@@ -85,16 +85,12 @@ namespace BibliographicLint.BLint
             
             // In Word find syntax ^l is a manual line break and ^p a paragraph mark; replacing all
             // turns every line break into a paragraph break.
-            object t = "^l";
-            object r = "^p";
-           
-
             //置換
             Find f = wDocument.Application.Selection.Find;
             f.ClearFormatting();
-            f.Text = t.ToString();
+            f.Text = "^l";
             f.Replacement.ClearFormatting();
-            f.Replacement.Text = r.ToString();
+            f.Replacement.Text = "^p";
             f.MatchFuzzy = false; //あいまい検索を行わない
 
             f.Forward = true;
@@ -152,8 +148,6 @@ namespace BibliographicLint.BLint
                 }
                 else if (ldialogresult == DialogResult.OK)
                 {
-                    //DoWorkイベントハンドラの結果
-                    int result = (int)f.Result;
                     ret = true;
                 
                 }
@@ -172,10 +166,7 @@ namespace BibliographicLint.BLint
         {
             
             BackgroundWorker bg = (BackgroundWorker)sender;
-            string a = "";
-
-            int obj = (int)e.Argument; //とりあえずゴミ
-
+            string 項目 = "";
 
             
                 {
@@ -236,7 +227,7 @@ namespace BibliographicLint.BLint
 
                             if (p != null && p.項目.Length > 0)
                             {
-                                a = p.項目;
+                                項目 = p.項目;
                             }
                             i++;
 
@@ -261,7 +252,7 @@ namespace BibliographicLint.BLint
                                     int r = i * 100 / blParaList.Count;
 
                                     //invoke
-                                    bg.ReportProgress(r, a);
+                                    bg.ReportProgress(r, 項目);
 
                                     offset = l;
                                 }
