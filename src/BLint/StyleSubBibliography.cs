@@ -1262,15 +1262,15 @@ namespace BibliographicLint.BLint
                     // Later content paragraphs pass through unchecked.
                     if (paraCount == 2)
                     {
-                        BlItem blItem1 = GetItem("【補正対象書類名】");
-                        BlItem blItem2 = GetItem("【補正対象項目名】");
+                        BlItem blItem対象書類名 = GetItem("【補正対象書類名】");
+                        BlItem blItem対象項目名 = GetItem("【補正対象項目名】");
 
-                        if (blItem1 != null && blItem1.記載領域 != null && blItem2 != null && blItem2.記載領域 != null)
+                        if (blItem対象書類名 != null && blItem対象書類名.記載領域 != null && blItem対象項目名 != null && blItem対象項目名.記載領域 != null)
                         {
                             // For 全文 or 全図, the content must open with 【書類名】 whose text equals
                             // 補正対象書類名. Otherwise its heading must be the item name in brackets, so
                             // 補正対象項目名 請求項１ expects 【請求項１】.
-                            if (blItem2.記載 == "全文" || blItem2.記載 == "全図")
+                            if (blItem対象項目名.記載 == "全文" || blItem対象項目名.記載 == "全図")
                             {
                                 if (blParagraph.項目 != "【書類名】")
                                 {
@@ -1282,24 +1282,24 @@ namespace BibliographicLint.BLint
                                 }
                                 // The text must match exactly. On a match, both target regions and
                                 // the paragraph text are shaded turquoise.
-                                if (blItem1.記載 != blParagraph.記載)
+                                if (blItem対象書類名.記載 != blParagraph.記載)
                                 {
                                     blParagraph.AddComment(blParagraph.記載領域, "補正の内容の冒頭が補正対象書類名と相違します。", WdColor.wdColorRed);
                                 }
                                 else
                                 {
-                                    blItem1.m_blparagraph.AddColor(blItem1.記載領域, WdColor.wdColorLightTurquoise);
-                                    blItem2.m_blparagraph.AddColor(blItem2.記載領域, WdColor.wdColorLightTurquoise);
+                                    blItem対象書類名.m_blparagraph.AddColor(blItem対象書類名.記載領域, WdColor.wdColorLightTurquoise);
+                                    blItem対象項目名.m_blparagraph.AddColor(blItem対象項目名.記載領域, WdColor.wdColorLightTurquoise);
                                     blParagraph.AddColor(blParagraph.記載領域, WdColor.wdColorLightTurquoise);
                                 }
                             }
-                            else if ("【" + blItem2.記載 + "】" != blParagraph.項目)
+                            else if ("【" + blItem対象項目名.記載 + "】" != blParagraph.項目)
                             {
                                 blParagraph.AddComment(blParagraph.記載領域, "補正の内容の冒頭が補正対象書類名と相違します", WdColor.wdColorRed);
                             }
                             else
                             {
-                                blItem2.m_blparagraph.AddColor(blItem2.記載領域, WdColor.wdColorLightTurquoise);
+                                blItem対象項目名.m_blparagraph.AddColor(blItem対象項目名.記載領域, WdColor.wdColorLightTurquoise);
                                 blParagraph.AddColor(blParagraph.項目領域, WdColor.wdColorLightTurquoise);
                             }
                         }
@@ -1327,14 +1327,14 @@ namespace BibliographicLint.BLint
                     }
                     if (paraCount == 2)
                     {
-                        BlItem blItem1 = GetItem("【訂正対象書類名】");
-                        BlItem blItem2 = GetItem("【訂正対象項目名】");
+                        BlItem blItem対象書類名 = GetItem("【訂正対象書類名】");
+                        BlItem blItem対象項目名 = GetItem("【訂正対象項目名】");
 
-                        if (blItem1 != null && blItem1.記載領域 != null && blItem2 != null && blItem2.記載領域 != null)
+                        if (blItem対象書類名 != null && blItem対象書類名.記載領域 != null && blItem対象項目名 != null && blItem対象項目名.記載領域 != null)
                         {
                             // Same rule as for 補正: 全文 or 全図 needs 【書類名】 with the 訂正対象書類名 text, and
                             // otherwise the bracketed item name.
-                            if (blItem2.記載 == "全文" || blItem2.記載 == "全図")
+                            if (blItem対象項目名.記載 == "全文" || blItem対象項目名.記載 == "全図")
                             {
                                 if (blParagraph.項目 != "【書類名】")
                                 {
@@ -1344,24 +1344,24 @@ namespace BibliographicLint.BLint
                                 {
                                     blParagraph.AddColor(blParagraph.項目領域, WdColor.wdColorLightTurquoise);
                                 }
-                                if (blItem1.記載 != blParagraph.記載)
+                                if (blItem対象書類名.記載 != blParagraph.記載)
                                 {
                                     blParagraph.AddComment(blParagraph.記載領域, "訂正の内容の冒頭が訂正対象書類名と相違します。", WdColor.wdColorRed);
                                 }
                                 else
                                 {
-                                    blItem1.m_blparagraph.AddColor(blItem1.記載領域, WdColor.wdColorLightTurquoise);
-                                    blItem2.m_blparagraph.AddColor(blItem2.記載領域, WdColor.wdColorLightTurquoise);
+                                    blItem対象書類名.m_blparagraph.AddColor(blItem対象書類名.記載領域, WdColor.wdColorLightTurquoise);
+                                    blItem対象項目名.m_blparagraph.AddColor(blItem対象項目名.記載領域, WdColor.wdColorLightTurquoise);
                                     blParagraph.AddColor(blParagraph.記載領域, WdColor.wdColorLightTurquoise);
                                 }
                             }
-                            else if ("【" + blItem2.記載 + "】" != blParagraph.項目)
+                            else if ("【" + blItem対象項目名.記載 + "】" != blParagraph.項目)
                             {
                                 blParagraph.AddComment(blParagraph.記載領域, "訂正の内容の冒頭が訂正対象書類名と相違します", WdColor.wdColorRed);
                             }
                             else
                             {
-                                blItem2.m_blparagraph.AddColor(blItem2.記載領域, WdColor.wdColorLightTurquoise);
+                                blItem対象項目名.m_blparagraph.AddColor(blItem対象項目名.記載領域, WdColor.wdColorLightTurquoise);
                                 blParagraph.AddColor(blParagraph.項目領域, WdColor.wdColorLightTurquoise);
                             }
                         }
@@ -1396,31 +1396,31 @@ namespace BibliographicLint.BLint
                     BlItem blItemName = GetItem("【氏名又は名称】");
                     if (blItemCd != null && blItemCd.記載領域!=null && blItemName != null && blItemName.記載領域 != null)
                     {
-                        ApplicantCd apll = new ApplicantCd(blItemCd.記載);
+                        ApplicantCd applicantCd = new ApplicantCd(blItemCd.記載);
                         // A null m_tj is reported as a wrongly written number.
-                        if (apll.m_tj == null)
+                        if (applicantCd.m_tj == null)
                         {
                             blItemCd.m_blparagraph.AddComment(blItemCd.記載領域, "代理人の識別番号が誤って記載されています。", WdColor.wdColorRed);
                         }
                         else
                         {
-                            if (apll.m_tj.m_error == apll.m_tj.e_NONE)
+                            if (applicantCd.m_tj.m_error == applicantCd.m_tj.e_NONE)
                             {
-                                string m_name = apll.m_name2;
+                                string name = applicantCd.m_name2;
                                 // An empty stored name leaves both regions unmarked.
-                                if (m_name.Length > 0)
+                                if (name.Length > 0)
                                 {
                                     // Half-width and full-width spaces are removed only from the
                                     // document text, so "A B" matches a stored "AB". The stored
                                     // name is compared exactly as returned.
-                                    if (blItemName.記載.Replace(" ", "").Replace("　", "") == m_name)
+                                    if (blItemName.記載.Replace(" ", "").Replace("　", "") == name)
                                     {
                                         blItemCd.m_blparagraph.AddColor(blItemCd.記載領域, WdColor.wdColorLightTurquoise);
                                         blItemName.m_blparagraph.AddColor(blItemName.記載領域, WdColor.wdColorLightTurquoise);
                                     }
                                     else
                                     {
-                                        blItemCd.m_blparagraph.AddComment(blItemCd.記載領域, "識別番号" + blItemCd.記載 + "は" + m_name, WdColor.wdColorRed);
+                                        blItemCd.m_blparagraph.AddComment(blItemCd.記載領域, "識別番号" + blItemCd.記載 + "は" + name, WdColor.wdColorRed);
                                     }
                                 }
                             }
@@ -1428,15 +1428,15 @@ namespace BibliographicLint.BLint
                             {
                                 // Errors other than e_CONTENT leave no mark at all. Status 203 is
                                 // shown in a message box instead of a document comment.
-                                if (apll.m_tj.m_error == apll.m_tj.e_CONTENT)
+                                if (applicantCd.m_tj.m_error == applicantCd.m_tj.e_CONTENT)
                                 {
-                                    if (apll.m_tj.m_result.statusCode == "203")
+                                    if (applicantCd.m_tj.m_result.statusCode == "203")
                                     {
-                                        MessageBox.Show(apll.m_tj.m_result.errorMessage);
+                                        MessageBox.Show(applicantCd.m_tj.m_result.errorMessage);
                                     }
                                     else
                                     {
-                                        blItemCd.m_blparagraph.AddComment(blItemCd.記載領域, apll.m_tj.m_result.errorMessage, WdColor.wdColorRed);
+                                        blItemCd.m_blparagraph.AddComment(blItemCd.記載領域, applicantCd.m_tj.m_result.errorMessage, WdColor.wdColorRed);
                                     }
                                 }
                             }
@@ -1513,17 +1513,17 @@ namespace BibliographicLint.BLint
                         {
                             if (attorneyCd.m_tj.m_error == attorneyCd.m_tj.e_NONE)
                             {
-                                string m_name = attorneyCd.m_name2;
-                                if (m_name.Length > 0)
+                                string name = attorneyCd.m_name2;
+                                if (name.Length > 0)
                                 {
-                                    if (blItemName1.記載.Replace(" ", "").Replace("　", "") == m_name)
+                                    if (blItemName1.記載.Replace(" ", "").Replace("　", "") == name)
                                     {
                                         blItemCd1.m_blparagraph.AddColor(blItemCd1.記載領域, WdColor.wdColorLightTurquoise);
                                         blItemName1.m_blparagraph.AddColor(blItemName1.記載領域, WdColor.wdColorLightTurquoise);
                                     }
                                     else
                                     {
-                                        blItemCd1.m_blparagraph.AddComment(blItemCd1.記載領域, "識別番号" + blItemCd1.記載 + "は" + m_name, WdColor.wdColorRed);
+                                        blItemCd1.m_blparagraph.AddComment(blItemCd1.記載領域, "識別番号" + blItemCd1.記載 + "は" + name, WdColor.wdColorRed);
                                     }
                                 }
                             }
@@ -1579,16 +1579,16 @@ namespace BibliographicLint.BLint
                     if (blItemRepre != null && blItemRepre.記載領域 != null)
                     {
                         AttorneyCd attorneyCd = new AttorneyCd(blItemCd1.記載);
-                        string m_blItemRepre = attorneyCd.m_representative;
+                        string representative = attorneyCd.m_representative;
 
                         // An empty stored value skips the comparison.
-                        if (m_blItemRepre.Length > 0)
+                        if (representative.Length > 0)
                         {
                             // Exact string comparison with no space or width handling. On a
                             // mismatch, the comment text is the stored value itself.
-                            if (blItemRepre.記載 != m_blItemRepre)
+                            if (blItemRepre.記載 != representative)
                             {
-                                blItemRepre.m_blparagraph.AddComment(blItemRepre.記載領域, m_blItemRepre, WdColor.wdColorRed);
+                                blItemRepre.m_blparagraph.AddComment(blItemRepre.記載領域, representative, WdColor.wdColorRed);
                             }
                             else
                             {
@@ -1600,15 +1600,15 @@ namespace BibliographicLint.BLint
                     if (blItemPhone != null && blItemPhone.記載領域 != null)
                     {
                         AttorneyCd attorneyCd = new AttorneyCd(blItemCd1.記載);
-                        string m_blItemPhone = attorneyCd.m_phone;
+                        string phone = attorneyCd.m_phone;
 
-                        if (m_blItemPhone.Length > 0)
+                        if (phone.Length > 0)
                         {
                             // A half-width 03-1234-5678 does not match a stored full-width
                             // ０３－１２３４－５６７８, or the reverse.
-                            if (blItemPhone.記載 != m_blItemPhone)
+                            if (blItemPhone.記載 != phone)
                             {
-                                blItemPhone.m_blparagraph.AddComment(blItemPhone.記載領域, m_blItemPhone, WdColor.wdColorRed);
+                                blItemPhone.m_blparagraph.AddComment(blItemPhone.記載領域, phone, WdColor.wdColorRed);
                             }
                             else
                             {
@@ -1620,13 +1620,13 @@ namespace BibliographicLint.BLint
                     if (blItemFax != null && blItemFax.記載領域 != null)
                     {
                         AttorneyCd attorneyCd = new AttorneyCd(blItemCd1.記載);
-                        string m_blItemFax = attorneyCd.m_fax;
+                        string fax = attorneyCd.m_fax;
 
-                        if (m_blItemFax.Length > 0)
+                        if (fax.Length > 0)
                         {
-                            if (blItemFax.記載 != m_blItemFax)
+                            if (blItemFax.記載 != fax)
                             {
-                                blItemFax.m_blparagraph.AddComment(blItemFax.記載領域, m_blItemFax, WdColor.wdColorRed);
+                                blItemFax.m_blparagraph.AddComment(blItemFax.記載領域, fax, WdColor.wdColorRed);
                             }
                             else
                             {
@@ -1685,14 +1685,12 @@ namespace BibliographicLint.BLint
 
                             // The new paragraph gets its own cleared copy of the entry, so each
                             // occurrence keeps its own regions and text.
-                            BlItem blItem2 = blItem.ShallowCopy();
-                            blItem2.Clear();
-                            blItem = blItem2;
+                            blItem = blItem.ShallowCopy();
+                            blItem.Clear();
                             // The copy is inserted right after the filled entry. Changing the list
                             // inside the for loop works only because the loop breaks straight
                             // after the match.
                             blItemList.Insert(i + 1, blItem);
-                            blItem = blItemList[i + 1];
                         }
                         blItem.m_blparagraph =blParagraph;
                         blItem.項目領域 = blParagraph.項目領域;
