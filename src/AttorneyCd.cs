@@ -55,7 +55,7 @@ namespace BibliographicLint {
                         this.m_name = m_tj.m_data.applicantAttorneyName;
                         // The stored registration number is narrowed too, so "１２３" and "123"
                         // match. Representative, phone and fax come only from the agent settings.
-                        if (Strings.StrConv(applicantAttorneyCd, VbStrConv.Narrow) == Strings.StrConv(BibliographicLint.Properties.Settings.Default["agentRegisterNumber"].ToString(), VbStrConv.Narrow))
+                        if (Strings.StrConv(applicantAttorneyCd, VbStrConv.Narrow) == Strings.StrConv(BibliographicLint.Properties.Settings.Default.agentRegisterNumber, VbStrConv.Narrow))
                         {
                             using (var f = new AgentSetting())
                             {
@@ -71,7 +71,7 @@ namespace BibliographicLint {
                         // but only for the agent's own code.
                         if( (m_tj.m_error != m_tj.e_CONTENT) && (m_tj.m_error == m_tj.e_ACCOUNT))
                         {
-                            if (Strings.StrConv(applicantAttorneyCd, VbStrConv.Narrow) == Strings.StrConv(BibliographicLint.Properties.Settings.Default["agentRegisterNumber"].ToString(), VbStrConv.Narrow))
+                            if (Strings.StrConv(applicantAttorneyCd, VbStrConv.Narrow) == Strings.StrConv(BibliographicLint.Properties.Settings.Default.agentRegisterNumber, VbStrConv.Narrow))
                             {
                                 using (var f = new AgentSetting())
                                 {
