@@ -39,12 +39,9 @@ namespace BibliographicLint {
         public Applicant(string applicantAttorney)
         {
             m_codeList = new System.Collections.Generic.List<string>();
-            m_codeList.Clear();
             m_attorneyCdList = new System.Collections.Generic.List<string>();
-            m_attorneyCdList.Clear();
             m_attorneyCds = "";
             m_applicantCdList = new System.Collections.Generic.List<string>();
-            m_applicantCdList.Clear();
             m_applicantCds = "";
 
             this.m_tj = new JpoApi.ApplicantAttorney(applicantAttorney);

@@ -24,8 +24,6 @@ namespace BibliographicLint.BLint
             this.blItem = new BlItem("", "", false);
             this.blItemList = new List<BlItem>();
             this.blItemList2 = new List<List<BlItem>>();
-            // Clears a list the field initializer just created, so it is already empty here.
-            this.m_blParagraphs.Clear();
             m_index = 0;
             this.subTemplate = null;
             m_項目 = "";
@@ -42,7 +40,6 @@ namespace BibliographicLint.BLint
             // The item lists are built from the document kind here instead of the empty defaults
             // the parameterless constructor sets.
             SetBlList(書類名);
-            this.m_blParagraphs.Clear();
             m_index = 0;
             this.subTemplate = null;
             m_項目 = "";

@@ -1743,7 +1743,6 @@ namespace BibliographicLint.BLint
         private List<BlItem> GetItemList()
         {
             List<int> itemCounts = new List<int>();
-            itemCounts.Clear();
             foreach (List<BlItem> blItemList in blItemList2)
             {
                 int itemCount = 0;
