@@ -6,13 +6,12 @@ namespace BibliographicLint.BLint
 {
     /// <summary>
     /// 進捗ダイアログ。表示されると DoWork ハンドラを BackgroundWorker で引数とともに実行し、進捗と処理中の項目を表示する。
-    /// 処理が終わると自ら閉じる: 正常終了は OK (Result)、キャンセルは Cancel、例外は Abort (Error)。
+    /// 処理が終わると自ら閉じる: 正常終了は OK、キャンセルは Cancel、例外は Abort (Error)。
     /// </summary>
     class ProgressForm : Form
     {
         readonly object m_argument;
 
-        public object Result { get; private set; }
         public Exception Error { get; private set; }
 
         public ProgressForm(string caption, DoWorkEventHandler doWork, object argument)
@@ -59,7 +58,6 @@ namespace BibliographicLint.BLint
             }
             else
             {
-                Result = e.Result;
                 this.DialogResult = DialogResult.OK;
             }
         }
